@@ -13,7 +13,7 @@ namespace IxvoLio.LowCodeService.Permissions
     {
         public override void Define(IPermissionDefinitionContext context)
         {
-            var myGroup = context.AddGroup(LowCodeServicePermissions.GroupName, L("Permission:LowCodeService"), MultiTenancySides.Both);
+            context.AddGroup(LowCodeServicePermissions.GroupName, L("Permission:LowCodeService"), MultiTenancySides.Both);
         }
 
         /// <summary>
